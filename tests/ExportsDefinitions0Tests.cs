@@ -13,6 +13,9 @@ public class ExportsDefinitions0Tests
     const string Parser = "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod";
     const string LoggingDefinition = "NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition";
     const string Rename = "NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber";
+    const string Document = "NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument";
+    const string Loader = "NationalInstruments.SourceModel.IPaletteLoader";
+    const string PaletteType = "NationalInstruments.SourceModel.IPaletteType";
 
     public class Part { }
 
@@ -43,8 +46,8 @@ public class ExportsDefinitions0Tests
     [Fact]
     public void PaletteLoaderAndPaletteTypeShareTheirIdentifier()
     {
-        Satisfies(Importer("NationalInstruments.SourceModel.IPaletteLoader", "NationalInstruments.SourceModel.IPaletteLoader", CreationPolicy.Any, ("PaletteIdentifier", typeof(string))), ExportsDefinitions0.ik);
-        Satisfies(Importer("NationalInstruments.SourceModel.IPaletteType", "NationalInstruments.SourceModel.IPaletteType", CreationPolicy.Any, ("PaletteIdentifier", typeof(string))), ExportsDefinitions0.il);
+        Satisfies(Importer(Loader, Loader, CreationPolicy.Any, ("PaletteIdentifier", typeof(string))), ExportsDefinitions0.ik);
+        Satisfies(Importer(PaletteType, PaletteType, CreationPolicy.Any, ("PaletteIdentifier", typeof(string))), ExportsDefinitions0.il);
         Assert.Equal("LJWidgets", Exports(ExportsDefinitions0.ik)[0].Metadata["PaletteIdentifier"]);
         Assert.Equal("LJWidgets", Exports(ExportsDefinitions0.il)[0].Metadata["PaletteIdentifier"]);
     }
@@ -65,8 +68,7 @@ public class ExportsDefinitions0Tests
     [Fact]
     public void LoggingSpecificationDocumentAndItsDocumentType()
     {
-        const string document = "NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument";
-        Satisfies(Importer(document, document, CreationPolicy.Any), ExportsDefinitions0.iu);
+        Satisfies(Importer(Document, Document, CreationPolicy.Any), ExportsDefinitions0.iu);
         Satisfies(Importer("NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocumentType", CreationPolicy.Any, ("FileExtension", typeof(string)), ("ModelDefinitionType", typeof(string))), ExportsDefinitions0.iv);
         var metadata = Exports(ExportsDefinitions0.iv)[0].Metadata;
         Assert.Equal(33, metadata.Count);
@@ -96,12 +98,10 @@ public class ExportsDefinitions0Tests
     [Fact]
     public void CreationPolicyIsHonoured()
     {
-        const string document = "NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument";
-        const string loader = "NationalInstruments.SourceModel.IPaletteLoader";
-        Satisfies(Importer(document, document, CreationPolicy.NonShared), ExportsDefinitions0.iu);
-        Assert.False(Importer(document, document, CreationPolicy.Shared).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.iu)[0]));
-        Satisfies(Importer(loader, loader, CreationPolicy.Shared), ExportsDefinitions0.ik);
-        Assert.False(Importer(loader, loader, CreationPolicy.NonShared).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.ik)[0]));
+        Satisfies(Importer(Document, Document, CreationPolicy.NonShared), ExportsDefinitions0.iu);
+        Assert.False(Importer(Document, Document, CreationPolicy.Shared).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.iu)[0]));
+        Satisfies(Importer(Loader, Loader, CreationPolicy.Shared), ExportsDefinitions0.ik);
+        Assert.False(Importer(Loader, Loader, CreationPolicy.NonShared).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.ik)[0]));
     }
 
     [Fact]
@@ -121,8 +121,8 @@ public class ExportsDefinitions0Tests
     [Fact]
     public void MetadataKeepTheirClrTypes()
     {
-        Satisfies(Importer("NationalInstruments.SourceModel.IPaletteType", null, CreationPolicy.Any, ("Weight", typeof(double))), ExportsDefinitions0.il);
-        Assert.False(Importer("NationalInstruments.SourceModel.IPaletteType", null, CreationPolicy.Any, ("Weight", typeof(int))).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.il)[0]));
+        Satisfies(Importer(PaletteType, null, CreationPolicy.Any, ("Weight", typeof(double))), ExportsDefinitions0.il);
+        Assert.False(Importer(PaletteType, null, CreationPolicy.Any, ("Weight", typeof(int))).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.il)[0]));
         Satisfies(Importer(Envoy, null, CreationPolicy.Any, ("ImmediateBind", typeof(bool[]))), ExportsDefinitions0.io);
         Assert.False(Importer(Envoy, null, CreationPolicy.Any, ("ImmediateBind", typeof(bool))).IsConstraintSatisfiedBy(Exports(ExportsDefinitions0.io)[0]));
     }
