@@ -62,6 +62,7 @@ public class ExportsDefinitions0Tests
         {
             Assert.Equal(new[] { Parser, "ExportDefinitionFactory" }, pair.Select(e => e.ContractName));
             Assert.Equal(pair[0].Metadata, pair[1].Metadata);
+            Assert.StartsWith(pair[0].Metadata["ModelDefinitionType"] + "(", (string)pair[0].Metadata["ExportTypeIdentity"]);
         }
     }
 
